@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+
+namespace SoundcardSignalGenerator
+{
+    /// <summary>
+    /// Builds a stereo file from two mono or stereo recordings. The first channel of strFileIn1
+    /// goes to the left channel and the first channel of strFileIn2 goes to the right.
+    /// </summary>
+    public class WaveMerger
+    {
+        /// <summary>
+        /// Returns false after showing a message box when either input is missing. strFileOut is
+        /// created or truncated.
+        /// </summary>
+        public static bool DoMerge(string strFileIn1, string strFileIn2, string strFileOut)
+        {
+            if (!File.Exists(strFileIn1))
+            {
+                MessageBox.Show("Can not proceed because file: '" + strFileIn1 + "' can not be found.", "Normalize", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+            if (!File.Exists(strFileIn2))
+            {
+                MessageBox.Show("Can not proceed because file: '" + strFileIn2 + "' can not be found.", "Normalize", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+
+            WavHeader WavHeader = default(WavHeader);
+
+            List<Int16> LeftChannel = new List<Int16>(), RightChannel = new List<Int16>();
+            int lenghPerChannel = 0;
+
+            //read in the first Sound
+            using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Open, FileAccess.Read))
+            {
+                
+                using (BinaryReader br = new BinaryReader(InFileStream))
+                {
+                    try
+                    {
+                        // Assumes the canonical 44-byte layout, with "data" directly after a
+                        // 16-byte fmt chunk. fmtSize is read but never used to skip extra fmt
+                        // bytes.
+                        WavHeader.riffID = br.ReadBytes(4);
+                        WavHeader.size = br.ReadUInt32();
+                        WavHeader.wavID = br.ReadBytes(4);
+                        WavHeader.fmtID = br.ReadBytes(4);
+                        WavHeader.fmtSize = br.ReadUInt32();
+                        WavHeader.format = br.ReadUInt16();
+                        WavHeader.channels = br.ReadUInt16();
+                        WavHeader.sampleRate = br.ReadUInt32();
+                        WavHeader.bytePerSec = br.ReadUInt32();
+                        WavHeader.blockSize = br.ReadUInt16();
+                        WavHeader.BitsPerSample = br.ReadUInt16();
+                        WavHeader.dataID = br.ReadBytes(4);
+                        WavHeader.dataSize = br.ReadUInt32();
+                        // Frames per channel. For example, stereo 16-bit has blockSize 4, so a
+                        // dataSize of 40000 gives 10000 frames. A blockSize of 0 throws
+                        // DivideByZeroException.
+                        lenghPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
+                        for (int index = 0; index < lenghPerChannel; index++)
+                        {
+                            // The cast keeps the bit pattern, so 0xFFFF becomes -1.
+                            LeftChannel.Add((Int16)br.ReadUInt16());
+                            if (WavHeader.channels > 1)
+                            {
+                                // The second sample of each frame is stored only so that the
+                                // stream advances to the next frame.
+                                RightChannel.Add((Int16)br.ReadUInt16());
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        br.Close();
+                        InFileStream.Close();
+                    }
+                }
+            }
+
+            UInt32 dataSize = WavHeader.dataSize;
+            // Discards the first file's second channel. The right side of the output comes only
+            // from the second file.
+            RightChannel.Clear();
+
+            WavHeader WavHeader2 = default(WavHeader);
+
+            //read in the second sound
+            using (FileStream InFileStream = new FileStream(strFileIn2, FileMode.Open, FileAccess.Read))
+            {
+              
+                using (BinaryReader br = new BinaryReader(InFileStream))
+                {
+                    try
+                    {
+                        WavHeader2.riffID = br.ReadBytes(4);
+                        WavHeader2.size = br.ReadUInt32();
+                        WavHeader2.wavID = br.ReadBytes(4);
+                        WavHeader2.fmtID = br.ReadBytes(4);
+                        WavHeader2.fmtSize = br.ReadUInt32();
+                        WavHeader2.format = br.ReadUInt16();
+                        WavHeader2.channels = br.ReadUInt16();
+                        WavHeader2.sampleRate = br.ReadUInt32();
+                        WavHeader2.bytePerSec = br.ReadUInt32();
+                        WavHeader2.blockSize = br.ReadUInt16();
+                        WavHeader2.BitsPerSample = br.ReadUInt16();
+                        WavHeader2.dataID = br.ReadBytes(4);
+                        WavHeader2.dataSize = br.ReadUInt32();
+
+                        // When the second file holds less data, the header takes its dataSize and
+                        // blockSize. lenghPerChannel keeps the first file's frame count, so the
+                        // write loop still runs that many times.
+                        if (WavHeader2.dataSize < dataSize)
+                        {
+                            dataSize = WavHeader2.dataSize;
+                            WavHeader.dataSize = WavHeader2.dataSize;
+                            WavHeader.blockSize = WavHeader2.blockSize;
+                            WavHeader.dataSize = WavHeader2.dataSize;
+                        }
+                        // The frame count here comes from the smaller dataSize and the second
+                        // file's own blockSize. For example, 20000 bytes with blockSize 2 gives
+                        // 20000 frames.
+                        for (int index = 0; index < (dataSize / WavHeader2.blockSize); index++)
+                        {
+                            RightChannel.Add((Int16)br.ReadUInt16());
+                            if (WavHeader2.channels > 1)
+                            {
+                                // Reads and drops the second file's second channel to stay aligned
+                                // on frame boundaries.
+                                br.ReadUInt16();
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        br.Close();
+                        InFileStream.Close();
+                    }
+                }
+            }
+
+            List<Int16> OutLeftChannel = LeftChannel;
+            List<Int16> OutRightChannel = RightChannel;
+
+            // A mono header is rewritten as stereo. For example, blockSize 2 becomes 4, 10000
+            // frames give a dataSize of 40000, and bytePerSec doubles. A header that already says
+            // 2 channels is kept as is.
+            if (WavHeader.channels != 2)
+            {
+                WavHeader.channels = 2;
+                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.blockSize);
+                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
+                WavHeader.bytePerSec = WavHeader.channels * WavHeader.bytePerSec;
+                // 36 is the 44-byte header minus the 8 bytes of "RIFF" and the size field itself.
+                // For example, a dataSize of 40000 gives 40036.
+                WavHeader.size = 36 + WavHeader.dataSize;
+            }
+
+      
+            using (FileStream InFileStream = new FileStream(strFileOut, FileMode.Create, FileAccess.Write))
+            {
+                
+                using (BinaryWriter br = new BinaryWriter(InFileStream))
+                {
+                    try
+                    {
+                        br.Write(WavHeader.riffID);
+                        br.Write(WavHeader.size);
+                        br.Write(WavHeader.wavID);
+                        br.Write(WavHeader.fmtID);
+                        br.Write(WavHeader.fmtSize);
+                        br.Write(WavHeader.format);
+                        br.Write(WavHeader.channels);
+                        br.Write(WavHeader.sampleRate);
+                        br.Write(WavHeader.bytePerSec);
+                        br.Write(WavHeader.blockSize);
+                        br.Write(WavHeader.BitsPerSample);
+                        br.Write(WavHeader.dataID);
+                        br.Write(WavHeader.dataSize);
+                        // Writes lenghPerChannel frames. Any index past the end of a channel list
+                        // is filled with a 16-bit zero, so every frame is still 4 bytes.
+                        for (int index = 0; index < lenghPerChannel; index++)
+                        {
+                            if (index < OutLeftChannel.Count)
+                            {
+                                //first sound
+                                { var withBlock = br; withBlock.Write((UInt16)OutLeftChannel[index]); }
+                            }
+                            else
+                            {
+                                br.Write((Int16)0);
+                            }
+                            if (WavHeader.channels > 1)
+                            {
+                                if (index < OutRightChannel.Count)
+                                {
+                                    { var withBlock = br; withBlock.Write((UInt16)OutRightChannel[index]); }
+                                }
+                                else
+                                {
+                                    br.Write((Int16)0);
+                                }
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        br.Close();
+                        InFileStream.Close();
+                    }
+                }
+            }
+
+            return true;
+        }
+    }
+}

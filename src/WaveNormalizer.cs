@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+
+namespace SoundcardSignalGenerator
+{
+	/// <summary>
+	/// Scales each channel so its peak reaches Int16.MaxValue, then writes the result back over the
+	/// input file.
+	/// </summary>
+	public class WaveNormalizer
+    {
+		/// <summary>
+		/// When bNormalizeChannelsIndepently is true, each channel gets its own factor. Otherwise
+		/// both channels share the smaller factor.
+		/// </summary>
+		public static bool DoNormalize(string strFileIn1, bool bNormalizeChannelsIndepently)
+        {
+            if (!File.Exists(strFileIn1))
+            {
+                MessageBox.Show("Can not proceed because file: '" + strFileIn1 + "' can not be found.", "Normalize", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return false;
+            }
+
+            WavHeader WavHeader = default(WavHeader);
+
+            List<Int16> LeftChannel = new List<Int16>(), RightChannel = new List<Int16>();
+            // Starting at MinValue means a channel that is never read keeps MinValue, and the
+            // check further down then leaves its factor at 1.
+            Int16 Max1 = Int16.MinValue;
+            Int16 Max2 = Int16.MinValue;
+            int lenghPerChannel = 0;
+            using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Open, FileAccess.Read))
+            {
+               
+                using (BinaryReader br = new BinaryReader(InFileStream))
+                {
+                    try
+                    {
+                        WavHeader.riffID = br.ReadBytes(4);
+                        WavHeader.size = br.ReadUInt32();
+                        WavHeader.wavID = br.ReadBytes(4);
+                        WavHeader.fmtID = br.ReadBytes(4);
+                        WavHeader.fmtSize = br.ReadUInt32();
+                        WavHeader.format = br.ReadUInt16();
+                        WavHeader.channels = br.ReadUInt16();
+                        WavHeader.sampleRate = br.ReadUInt32();
+                        WavHeader.bytePerSec = br.ReadUInt32();
+                        WavHeader.blockSize = br.ReadUInt16();
+                        WavHeader.BitsPerSample = br.ReadUInt16();
+                        WavHeader.dataID = br.ReadBytes(4);
+                        WavHeader.dataSize = br.ReadUInt32();
+                        lenghPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
+                        for (int index = 0; index < lenghPerChannel; index++)
+                        {
+                            {
+                                var withBlock = br;
+                                Int16 sample = (Int16)withBlock.ReadUInt16();
+                                // Math.Abs on a sample of -32768 throws OverflowException, so a
+                                // file containing that value stops here.
+                                if (Math.Abs(sample) > Max1)
+                                {
+                                    Max1 = Math.Abs(sample);
+                                }
+                                LeftChannel.Add(sample);
+                                if (WavHeader.channels > 1)
+                                {
+                                    sample = (Int16)withBlock.ReadUInt16();
+                                    if (Math.Abs(sample) > Max2)
+                                    {
+                                        Max2 = Math.Abs(sample);
+                                    }
+                                    RightChannel.Add(sample);
+                                }
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        br.Close();
+                        InFileStream.Close();
+                    }
+                }
+            }
+
+            List<Int16> OutLeftChannel = LeftChannel;
+            List<Int16> OutRightChannel = RightChannel;
+            // Same mono-to-stereo header rewrite as in the merger. For mono input, the right
+            // channel is written as zeros.
+            if (WavHeader.channels != 2)
+            {
+                WavHeader.channels = 2;
+                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.blockSize);
+                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
+                WavHeader.bytePerSec = WavHeader.channels * WavHeader.bytePerSec;
+                WavHeader.size = 36 + WavHeader.dataSize;
+            }
+
+            double fLeftfactor = 1;
+            double fRightfactor = 1;
+            // Skips silent channels to avoid dividing by zero, and skips channels that were never
+            // read. For example, a peak of 16384 gives 32767 / 16384, about 2.0.
+            if ((Max1 != 0) & (Max1 != Int16.MinValue))
+            {
+                fLeftfactor = (double)Int16.MaxValue / Max1;
+            }
+            if ((Max2 != 0) & (Max2 != Int16.MinValue))
+            {
+                fRightfactor = (double)Int16.MaxValue / Max2;
+            }
+            // The shared factor is the smaller one, so the louder channel reaches full scale and
+            // the other keeps its level relative to it. For example, factors 2.0 and 1.5 both
+            // become 1.5.
+            if (!bNormalizeChannelsIndepently)
+            {
+                if (fLeftfactor > fRightfactor)
+                {
+                    fLeftfactor = fRightfactor;
+                }
+                else
+                {
+                    fRightfactor = fLeftfactor;
+                }
+            }
+
+      
+			// Overwrites the input file. This is only possible because all samples are held in
+			// memory and the reader is already closed.
+			using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Create, FileAccess.Write))
+			{
+				
+				using (BinaryWriter br = new BinaryWriter(InFileStream))
+				{
+					try
+					{
+						br.Write(WavHeader.riffID);
+						br.Write(WavHeader.size);
+						br.Write(WavHeader.wavID);
+						br.Write(WavHeader.fmtID);
+						br.Write(WavHeader.fmtSize);
+						br.Write(WavHeader.format);
+						br.Write(WavHeader.channels);
+						br.Write(WavHeader.sampleRate);
+						br.Write(WavHeader.bytePerSec);
+						br.Write(WavHeader.blockSize);
+						br.Write(WavHeader.BitsPerSample);
+						br.Write(WavHeader.dataID);
+						br.Write(WavHeader.dataSize);
+						for (int index = 0; index < lenghPerChannel; index++)
+						{
+							if (index < OutLeftChannel.Count)
+							{
+								// The fraction is truncated toward zero. For example, 100 × 1.9999
+								// becomes 199.
+								UInt16 leftSample = (UInt16)(OutLeftChannel[index] * fLeftfactor);
+								br.Write(leftSample);
+							}
+							else
+							{
+								br.Write((Int16)0);
+							}
+							if (WavHeader.channels > 1)
+							{
+								if (index < OutRightChannel.Count)
+								{
+									UInt16 rightSample = (UInt16)(OutRightChannel[index] * fRightfactor);
+									br.Write(rightSample);
+								}
+								else
+								{
+									br.Write((Int16)0);
+								}
+							}
+						}
+					}
+					finally
+					{
+						br.Close();
+						InFileStream.Close();
+					}
+				}
+			}
+
+            return true;
+        }
+    }
+}
