@@ -802,6 +802,13 @@ namespace SoundcardSignalGenerator
         //! Purpose: single point of entry for control of title information
         internal void Info(string strInfo)
         {
+            // Remote calls arrive on a worker thread; the text is set on the window's thread,
+            // without waiting for it.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<string>(Info), strInfo);
+                return;
+            }
             // Replaces the whole status text. Callers pass the full message each time.
             toolStripStatusLabel1.Text = strInfo;
         }
@@ -848,11 +855,11 @@ namespace SoundcardSignalGenerator
                 Path = System.IO.Path.GetDirectoryName( System.Reflection.Assembly.GetExecutingAssembly().Location );
             }
 
-            // A trailing backslash is added because file names below are appended by plain
-            // concatenation.
-            if (!Path.EndsWith(@"\"))
+            // A trailing directory separator (a backslash on Windows) is added because file names
+            // below are appended by plain concatenation.
+            if (!Path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
             {
-                Path = Path + @"\";
+                Path = Path + System.IO.Path.DirectorySeparatorChar;
             }
 
             // Step 2: Create the data, if it is a file system

@@ -149,6 +149,9 @@ namespace SoundcardSignalGenerator
             Stop();
 
             m_SoundPlayer = new SoundPlayer(aStream);
+            // Loads the stream now: the player would otherwise read it later, on a worker
+            // thread, after it has been closed below.
+            m_SoundPlayer.Load();
             if(bLooping)
             {
                 m_SoundPlayer.PlayLooping();
@@ -412,6 +415,7 @@ namespace SoundcardSignalGenerator
             Stop();
 
             m_SoundPlayer = new SoundPlayer(mem);
+            m_SoundPlayer.Load();
             m_SoundPlayer.Play();
 
             bw.Close();
@@ -489,7 +493,6 @@ namespace SoundcardSignalGenerator
             Header.bytePerSec = (uint)avgBytes;          //[bytes/second][4]
             Header.blockSize = (ushort)(Header.channels * m_sBitsPerSample / 8);       //[block align][2]
             Header.dataSize = Header.blockSize * (uint)nDataSamples;      //[size for overall data][4]
-            Header.bytePerSec = Header.channels * Header.bytePerSec;        //[for all channels combined]
             // 36 covers "WAVE" (4), the fmt chunk with its header (24) and the data chunk header
             // (8).
             Header.size = (uint)(36 + Header.dataSize);

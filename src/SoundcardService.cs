@@ -22,21 +22,31 @@ namespace SoundcardSignalGenerator
             m_Linker.MainForm.Info(String.Format("Remote Control activated at: {0}", DateTime.Now));
         }
         
+        /// <summary>
+        /// Runs a call of the form on the window's thread. WCF hands the calls over on a worker
+        /// thread (seen under Mono), and the form's controls belong to the window's thread.
+        /// </summary>
+        private T OnWindowThread<T>(Func<Mainform, T> aCall)
+        {
+            Mainform aForm = m_Linker.MainForm;
+            return aForm.InvokeRequired ? (T)aForm.Invoke(aCall, aForm) : aCall(aForm);
+        }
+
         /// <summary>Starts playback of the  sample</summary>
         /// <param name="nID">Zero-base index of the sample to be played</param>
         /// <param name="bLooping">Indicates if the sample should be played repeatedly</param>
         /// <returns>true if no problem occured</returns>
         public bool PlayWaveform(int nID, bool bLooping)
         {
-            // Every operation runs in the form's code; any marshalling to the UI thread and any
-            // validation of nID range happen there, and the returned bool is passed on unchanged.
-            return m_Linker.MainForm.PlayWaveform(nID, bLooping);
+            // Every operation runs in the form's code, on the window's thread; the validation of
+            // the nID range happens there, and the returned bool is passed on unchanged.
+            return OnWindowThread(aForm => aForm.PlayWaveform(nID, bLooping));
         }
         
         /// <summary>Stops playing of waveforms</summary>
         public void StopAll()
         {
-            m_Linker.MainForm.StopAll();
+            OnWindowThread(aForm => { aForm.StopAll(); return true; });
         }
         
         /// <summary>Returns the play waveform info for the given waveform id</summary>
@@ -49,7 +59,16 @@ namespace SoundcardSignalGenerator
         /// <returns>true if no problem occured</returns>
         public bool GetPlayWaveformInfo(int nID, out bool bLooping, out string Title, out string Description, out string ButtonText, out string WaveformFileName)
         {
-            return m_Linker.MainForm.GetPlayWaveformInfo(nID, out bLooping, out Title, out Description, out ButtonText, out WaveformFileName);
+            // Out parameters can not be used inside the lambda, so the values pass through locals.
+            bool bLoop = false;
+            string cTitle = "", cDescription = "", cButtonText = "", cFileName = "";
+            bool bRetVal = OnWindowThread(aForm => aForm.GetPlayWaveformInfo(nID, out bLoop, out cTitle, out cDescription, out cButtonText, out cFileName));
+            bLooping = bLoop;
+            Title = cTitle;
+            Description = cDescription;
+            ButtonText = cButtonText;
+            WaveformFileName = cFileName;
+            return bRetVal;
         }
         
         /// <summary>Returns signal generator configuration as Xml string</summary>
@@ -57,7 +76,10 @@ namespace SoundcardSignalGenerator
         /// <returns>true if no problem occured.</returns>
         public bool GetSignalGenerationAsXml(out string cXMLConfig)
         {
-            return m_Linker.MainForm.GetSignalGenerationAsXml(out cXMLConfig);
+            string cConfig = "";
+            bool bRetVal = OnWindowThread(aForm => aForm.GetSignalGenerationAsXml(out cConfig));
+            cXMLConfig = cConfig;
+            return bRetVal;
         }
         
         /// <summary>Sets the signal generator configuration from an Xml string</summary>
@@ -65,14 +87,14 @@ namespace SoundcardSignalGenerator
         /// <returns>true if no problem occured.</returns>
         public bool SetSignalGenerationAsXml(string cXMLConfig)
         {
-            return m_Linker.MainForm.SetSignalGenerationAsXml(cXMLConfig);
+            return OnWindowThread(aForm => aForm.SetSignalGenerationAsXml(cXMLConfig));
         }
         
         /// <summary>Starts the playback of the signal generator.</summary>
         /// <returns>true if no problem occured.</returns>
         public bool PlaySignalGenerator()
         {
-            return m_Linker.MainForm.PlaySignalGenerator();
+            return OnWindowThread(aForm => aForm.PlaySignalGenerator());
         }
         
         /// <summary>
