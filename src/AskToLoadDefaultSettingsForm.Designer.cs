@@ -18,8 +18,6 @@ namespace SoundcardSignalGenerator
             // 
             // AskToLoadDefaultSettingsForm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.ClientSize = new System.Drawing.Size(464, 131);
             this.Name = "AskToLoadDefaultSettingsForm";
             this.Text = "Load Default Configuration";
             this.ResumeLayout(false);

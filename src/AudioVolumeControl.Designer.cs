@@ -94,8 +94,7 @@ namespace SoundcardSignalGenerator
             // 
             // AudioVolumeControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpVolume);
             this.Name = "AudioVolumeControl";
             this.Size = new System.Drawing.Size(461, 148);

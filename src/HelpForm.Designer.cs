@@ -40,7 +40,7 @@ namespace SoundcardSignalGenerator
             this.txtDescription.ReadOnly = true;
             this.txtDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtDescription.Size = new System.Drawing.Size(560, 400);
-            this.txtDescription.TabIndex = 0;
+            this.txtDescription.TabIndex = 1;
             // 
             // btnOK
             // 
@@ -48,7 +48,7 @@ namespace SoundcardSignalGenerator
             this.btnOK.Location = new System.Drawing.Point(497, 422);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
-            this.btnOK.TabIndex = 1;
+            this.btnOK.TabIndex = 0;
             this.btnOK.Text = "&OK";
             this.btnOK.UseVisualStyleBackColor = true;
             // 

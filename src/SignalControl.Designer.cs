@@ -196,8 +196,7 @@ namespace SoundcardSignalGenerator
             // 
             // SignalControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpSignal);
             this.Name = "SignalControl";
             this.Size = new System.Drawing.Size(418, 193);

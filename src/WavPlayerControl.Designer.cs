@@ -111,8 +111,7 @@ namespace SoundcardSignalGenerator
             // 
             // WavPlayerControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpPlayer);
             this.Name = "WavPlayerControl";
             this.Size = new System.Drawing.Size(440, 72);

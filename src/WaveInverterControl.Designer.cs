@@ -134,8 +134,7 @@ namespace SoundcardSignalGenerator
             // 
             // WaveInverterControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpTool);
             this.Name = "WaveInverterControl";
             this.Size = new System.Drawing.Size(448, 97);

@@ -110,8 +110,7 @@ namespace SoundcardSignalGenerator
             // 
             // WaveLeftRightSwapControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpTool);
             this.Name = "WaveLeftRightSwapControl";
             this.Size = new System.Drawing.Size(448, 85);

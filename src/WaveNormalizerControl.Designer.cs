@@ -122,8 +122,7 @@ namespace SoundcardSignalGenerator
             // 
             // WaveNormalizerControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.grpTool);
             this.Name = "WaveNormalizerControl";
             this.Size = new System.Drawing.Size(448, 88);
