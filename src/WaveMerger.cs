@@ -81,7 +81,6 @@ namespace SoundcardSignalGenerator
                 }
             }
 
-            UInt32 dataSize = WavHeader.dataSize;
             // Discards the first file's second channel. The right side of the output comes only
             // from the second file.
             RightChannel.Clear();
@@ -110,20 +109,9 @@ namespace SoundcardSignalGenerator
                         WavHeader2.dataID = br.ReadBytes(4);
                         WavHeader2.dataSize = br.ReadUInt32();
 
-                        // When the second file holds less data, the header takes its dataSize and
-                        // blockSize. lenghPerChannel keeps the first file's frame count, so the
-                        // write loop still runs that many times.
-                        if (WavHeader2.dataSize < dataSize)
-                        {
-                            dataSize = WavHeader2.dataSize;
-                            WavHeader.dataSize = WavHeader2.dataSize;
-                            WavHeader.blockSize = WavHeader2.blockSize;
-                            WavHeader.dataSize = WavHeader2.dataSize;
-                        }
-                        // The frame count here comes from the smaller dataSize and the second
-                        // file's own blockSize. For example, 20000 bytes with blockSize 2 gives
-                        // 20000 frames.
-                        for (int index = 0; index < (dataSize / WavHeader2.blockSize); index++)
+                        // Reads the second file's frames, at most as many as the first file has.
+                        // The header stays the first file's.
+                        for (int index = 0; index < Math.Min(lenghPerChannel, WavHeader2.dataSize / WavHeader2.blockSize); index++)
                         {
                             RightChannel.Add((Int16)br.ReadUInt16());
                             if (WavHeader2.channels > 1)

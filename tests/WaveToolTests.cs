@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -20,10 +21,33 @@ namespace SoundcardSignalGenerator.Tests
 
             Assert.True(WaveMerger.DoMerge(strLeft, strRight, File("out.wav")));
 
-            byte[] aWave = System.IO.File.ReadAllBytes(File("out.wav"));
-            Assert.Equal(2, aWave[22]);
-            Assert.Equal(4, aWave[32]);
+            AssertStereoHeader(File("out.wav"), 3);
             Assert.Equal(new short[] { 1, 4, -2, 5, 3, -6 }, TestEnvironment.ReadSamples(File("out.wav")));
+        }
+
+        [Fact]
+        public void Merge_TakesTheFirstChannelOfStereoInputsForTheFirstFileLength()
+        {
+            string strStereo = TestEnvironment.WriteWave(File("stereo.wav"), 2, 1, 10, -2, 20, 3, 30);
+            string strMono = TestEnvironment.WriteWave(File("mono.wav"), 1, 4, 5);
+
+            Assert.True(WaveMerger.DoMerge(strStereo, strMono, File("stereo-mono.wav")));
+            Assert.True(WaveMerger.DoMerge(strMono, strStereo, File("mono-stereo.wav")));
+
+            AssertStereoHeader(File("stereo-mono.wav"), 3);
+            Assert.Equal(new short[] { 1, 4, -2, 5, 3, 0 }, TestEnvironment.ReadSamples(File("stereo-mono.wav")));
+            AssertStereoHeader(File("mono-stereo.wav"), 2);
+            Assert.Equal(new short[] { 4, 1, 5, -2 }, TestEnvironment.ReadSamples(File("mono-stereo.wav")));
+        }
+
+        private static void AssertStereoHeader(string strFile, int nFrames)
+        {
+            byte[] aWave = System.IO.File.ReadAllBytes(strFile);
+            Assert.Equal(36 + nFrames * 4, BitConverter.ToInt32(aWave, 4));
+            Assert.Equal(2, BitConverter.ToInt16(aWave, 22));
+            Assert.Equal(44100 * 4, BitConverter.ToInt32(aWave, 28));
+            Assert.Equal(4, BitConverter.ToInt16(aWave, 32));
+            Assert.Equal(nFrames * 4, BitConverter.ToInt32(aWave, 40));
         }
 
         [Fact]
