@@ -499,18 +499,26 @@ namespace SoundcardSignalGenerator
 
             if ( dlg.ShowDialog(this) == DialogResult.OK )
             {
-                LoadFromFile( dlg.FileName );
+                try
+                {
+                    LoadFromFile( dlg.FileName );
+                }
+                catch (XmlException ex)
+                {
+                    MessageBox.Show(this, "Can not load '" + dlg.FileName + "': " + ex.Message, "Open Setup", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                }
             }
         }
 
         private void LoadFromFile( string strFileName )
         {
-            // The file name is stored before parsing, so it changes even if loading throws.
-            strXMLFileName = strFileName;
             var doc = new XmlDocument();
             // External entities in the setup file are not resolved.
             doc.XmlResolver = null;
             doc.Load(strFileName);
+            // The file name is stored once the file has been parsed, so a file that is not XML
+            // leaves it unchanged.
+            strXMLFileName = strFileName;
             this.LoadFromXml(doc);
         }
 
@@ -927,7 +935,7 @@ namespace SoundcardSignalGenerator
             Resources.WindowTriggerA.Save(Path + "WindowTriggerA.png");
 
             EmbeddedAssembly.CreateFileFromResource(Resources.WindowTriggerB1, Path + "WindowTriggerB.wav");
-            Resources.WindowTriggerA.Save(Path + "WindowTriggerB.png");
+            Resources.WindowTriggerB.Save(Path + "WindowTriggerB.png");
 
             EmbeddedAssembly.CreateFileFromResource(Resources.Pulse1001, Path + "Pulse100.wav");
             Resources.Pulse100.Save(Path + "Pulse100.png");

@@ -96,6 +96,7 @@ namespace SoundcardSignalGenerator
                 Signal1.TimingAsString = frm.txtTiming1.Text;
                 Signal2.TimingAsString = frm.txtTiming2.Text;
             }
+            frm.Dispose();
         }//eof Signal_OnTimerEditClick
     }//eof Class
 }//eof Namespace

@@ -208,7 +208,8 @@ namespace SoundcardSignalGenerator
                         nValueLeft = nSignalValue1 - nSignalValue2;
                         break;
                     case ChannelInput.Signal1_2_Multiplied:
-                        nValueLeft = nSignalValue1 * nSignalValue2;
+                        // The product is scaled back by full scale, so it stays in 16 bits.
+                        nValueLeft = nSignalValue1 * nSignalValue2 / Int16.MaxValue;
                         break;
                     case ChannelInput.Signal1_2_Divided:
                         if (nSignalValue2 == 0)
@@ -238,7 +239,7 @@ namespace SoundcardSignalGenerator
                         nValueRight = nSignalValue1 - nSignalValue2;
                         break;
                     case ChannelInput.Signal1_2_Multiplied:
-                        nValueRight = nSignalValue1 * nSignalValue2;
+                        nValueRight = nSignalValue1 * nSignalValue2 / Int16.MaxValue;
                         break;
                     case ChannelInput.Signal1_2_Divided:
                         if (nSignalValue2 == 0)
@@ -252,10 +253,10 @@ namespace SoundcardSignalGenerator
                         break;
                 }//eof Switch
 
-                // The left sample and then the right sample form one stereo frame, each written as
-                // 16 bits.
-                binWriter.Write((Int16)nValueLeft);
-                binWriter.Write((Int16)nValueRight);
+                // The left sample and then the right sample form one stereo frame, each written
+                // with the header's BitsPerSample.
+                WriteSample(binWriter, nValueLeft);
+                WriteSample(binWriter, nValueRight);
             }//eof For Loop
         }//eof CreateWaveStream
 
@@ -321,8 +322,8 @@ namespace SoundcardSignalGenerator
                             dValue -= dFact;
                             break;
                         case WaveType.Noise:
-                            // Adds a value between 0 and twice the peak.
-                            double dRandom = 2 * dAmplitude * m_Random.NextDouble();
+                            // Adds a value between minus and plus the peak.
+                            double dRandom = dAmplitude * (2 * m_Random.NextDouble() - 1);
                             dValue += dRandom;
                             break;
                         case WaveType.Pulse:
@@ -335,13 +336,11 @@ namespace SoundcardSignalGenerator
                             {
                                 dPulseLength = 0.002;
                             }
+                            // Outside the pulse the block adds nothing, so overlapping blocks keep
+                            // their sum.
                             if (dAdjustedPulseTime < dPulseLength)
                             {
                                 dValue += dAmplitude;
-                            }
-                            else
-                            {
-                                dValue = 0;
                             }
                             break;
                     }//eof Switch
@@ -350,6 +349,23 @@ namespace SoundcardSignalGenerator
 
             return (int)dValue;
         }//eof GetSignalSampleAtTime
+
+        /// <summary>
+        /// Writes a 16-bit sample value with BitsPerSample bits: 8-bit samples are unsigned with
+        /// silence at 128, and 24 or 32-bit samples hold the value in their upper 16 bits.
+        /// </summary>
+        private void WriteSample(BinaryWriter binWriter, int nValue)
+        {
+            if (m_sBitsPerSample == 8)
+            {
+                binWriter.Write((byte)(((Int16)nValue >> 8) + 128));
+            }
+            else
+            {
+                byte[] aBytes = BitConverter.GetBytes((Int32)(Int16)nValue << 16);
+                binWriter.Write(aBytes, 4 - m_sBitsPerSample / 8, m_sBitsPerSample / 8);
+            }
+        }//eof WriteSample
 
         /// <summary>
         /// The latest To of any block in either signal. Rendering always starts at time 0, so time
@@ -405,9 +421,9 @@ namespace SoundcardSignalGenerator
             for (int i = 0; i < Samples; i++)
             {
                 short fsample1 = (short)(amp * Math.Sin(dValue1 * i));
-                bw.Write((Int16)fsample1);
+                WriteSample(bw, fsample1);
                 short fsample2 = (short)(amp * Math.Sin(dValue2 * i));
-                bw.Write((Int16)fsample2);
+                WriteSample(bw, fsample2);
             }//eof for loop
 
             mem.Seek(0, SeekOrigin.Begin);

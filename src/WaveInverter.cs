@@ -59,6 +59,12 @@ namespace SoundcardSignalGenerator
                                 sample = (Int16)br.ReadUInt16();
                                 RightChannel.Add(sample);
                             }
+                            // Skips the channels after the second one, so the next frame is read
+                            // from its own start.
+                            for (int nChannel = 2; nChannel < WavHeader.channels; nChannel++)
+                            {
+                                br.ReadUInt16();
+                            }
                         }
                     }
                     finally
@@ -71,14 +77,14 @@ namespace SoundcardSignalGenerator
 
             List<Int16> OutLeftChannel = LeftChannel;
             List<Int16> OutRightChannel = RightChannel;
-            // Same mono-to-stereo header rewrite as in the merger. For mono input, the right list
-            // is empty and becomes zeros when written.
+            // Same stereo header rewrite as in the merger, for mono input and for more than two
+            // channels. For mono input, the right list is empty and becomes zeros when written.
             if (WavHeader.channels != 2)
             {
                 WavHeader.channels = 2;
-                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.blockSize);
+                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.BitsPerSample / 8);
                 WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
-                WavHeader.bytePerSec = WavHeader.channels * WavHeader.bytePerSec;
+                WavHeader.bytePerSec = WavHeader.sampleRate * WavHeader.blockSize;
                 WavHeader.size = 36 + WavHeader.dataSize;
             }
 
@@ -124,8 +130,8 @@ namespace SoundcardSignalGenerator
                             if (index < OutLeftChannel.Count)
                             {
                                 // The product is a double. For example, sample 1000 with factor -1
-                                // gives -1000, which is written as the 16-bit pattern 0xFC18.
-                                UInt16 leftSample = (UInt16)(OutLeftChannel[index] * fLeftfactor);
+                                // gives -1000, which is written as the signed 16-bit value 0xFC18.
+                                Int16 leftSample = (Int16)(OutLeftChannel[index] * fLeftfactor);
                                 br.Write(leftSample);
                             }
                             else
@@ -137,7 +143,7 @@ namespace SoundcardSignalGenerator
                             {
                                 if (index < OutRightChannel.Count)
                                 {
-                                    UInt16 rightSample = (UInt16)(OutRightChannel[index] * fRightfactor);
+                                    Int16 rightSample = (Int16)(OutRightChannel[index] * fRightfactor);
                                     br.Write(rightSample);
                                 }
                                 else

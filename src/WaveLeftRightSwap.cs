@@ -68,6 +68,12 @@ namespace SoundcardSignalGenerator
                         inBuffer = (short)br.ReadUInt16();
                         dataSample2.Add(inBuffer);
                     }
+                    // Skips the channels after the second one, so the next frame is read from its
+                    // own start.
+                    for (int nChannel = 2; nChannel < wh1.channels; nChannel++)
+                    {
+                        br.ReadUInt16();
+                    }
                 }
             }
 
@@ -86,10 +92,10 @@ namespace SoundcardSignalGenerator
               {
                  //More than 2 channels are reduced to 2. Block size and data size need to be recalculated.
                   wh1.channels = 2;
-                  wh1.blockSize = (ushort)(wh1.channels * wh1.blockSize);
+                  wh1.blockSize = (ushort)(wh1.channels * wh1.BitsPerSample / 8);
                   wh1.dataSize = (uint)(wh1.blockSize * numSamplesMono);
 
-                  wh1.bytePerSec = wh1.channels * wh1.bytePerSec;
+                  wh1.bytePerSec = wh1.sampleRate * wh1.blockSize;
 
                   //Calculate total 
                   //36 + Sound Data size in bytes

@@ -71,6 +71,12 @@ namespace SoundcardSignalGenerator
                                 // stream advances to the next frame.
                                 RightChannel.Add((Int16)br.ReadUInt16());
                             }
+                            // Skips the channels after the second one, so the next frame is read
+                            // from its own start.
+                            for (int nChannel = 2; nChannel < WavHeader.channels; nChannel++)
+                            {
+                                br.ReadUInt16();
+                            }
                         }
                     }
                     finally
@@ -120,6 +126,12 @@ namespace SoundcardSignalGenerator
                                 // on frame boundaries.
                                 br.ReadUInt16();
                             }
+                            // Skips the channels after the second one, so the next frame is read
+                            // from its own start.
+                            for (int nChannel = 2; nChannel < WavHeader2.channels; nChannel++)
+                            {
+                                br.ReadUInt16();
+                            }
                         }
                     }
                     finally
@@ -133,15 +145,15 @@ namespace SoundcardSignalGenerator
             List<Int16> OutLeftChannel = LeftChannel;
             List<Int16> OutRightChannel = RightChannel;
 
-            // A mono header is rewritten as stereo. For example, blockSize 2 becomes 4, 10000
-            // frames give a dataSize of 40000, and bytePerSec doubles. A header that already says
-            // 2 channels is kept as is.
+            // A mono header, or one with more than two channels, is rewritten as stereo. For
+            // example, a mono blockSize 2 becomes 4, 10000 frames give a dataSize of 40000, and
+            // bytePerSec doubles. A header that already says 2 channels is kept as is.
             if (WavHeader.channels != 2)
             {
                 WavHeader.channels = 2;
-                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.blockSize);
+                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.BitsPerSample / 8);
                 WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
-                WavHeader.bytePerSec = WavHeader.channels * WavHeader.bytePerSec;
+                WavHeader.bytePerSec = WavHeader.sampleRate * WavHeader.blockSize;
                 // 36 is the 44-byte header minus the 8 bytes of "RIFF" and the size field itself.
                 // For example, a dataSize of 40000 gives 40036.
                 WavHeader.size = 36 + WavHeader.dataSize;

@@ -28,8 +28,8 @@ namespace SoundcardSignalGenerator
             List<Int16> LeftChannel = new List<Int16>(), RightChannel = new List<Int16>();
             // Starting at MinValue means a channel that is never read keeps MinValue, and the
             // check further down then leaves its factor at 1.
-            Int16 Max1 = Int16.MinValue;
-            Int16 Max2 = Int16.MinValue;
+            int Max1 = Int16.MinValue;
+            int Max2 = Int16.MinValue;
             int lenghPerChannel = 0;
             using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Open, FileAccess.Read))
             {
@@ -57,21 +57,26 @@ namespace SoundcardSignalGenerator
                             {
                                 var withBlock = br;
                                 Int16 sample = (Int16)withBlock.ReadUInt16();
-                                // Math.Abs on a sample of -32768 throws OverflowException, so a
-                                // file containing that value stops here.
-                                if (Math.Abs(sample) > Max1)
+                                // The peak is taken as an int, so a sample of -32768 gives 32768.
+                                if (Math.Abs((int)sample) > Max1)
                                 {
-                                    Max1 = Math.Abs(sample);
+                                    Max1 = Math.Abs((int)sample);
                                 }
                                 LeftChannel.Add(sample);
                                 if (WavHeader.channels > 1)
                                 {
                                     sample = (Int16)withBlock.ReadUInt16();
-                                    if (Math.Abs(sample) > Max2)
+                                    if (Math.Abs((int)sample) > Max2)
                                     {
-                                        Max2 = Math.Abs(sample);
+                                        Max2 = Math.Abs((int)sample);
                                     }
                                     RightChannel.Add(sample);
+                                }
+                                // Skips the channels after the second one, so the next frame is
+                                // read from its own start.
+                                for (int nChannel = 2; nChannel < WavHeader.channels; nChannel++)
+                                {
+                                    br.ReadUInt16();
                                 }
                             }
                         }
@@ -86,14 +91,14 @@ namespace SoundcardSignalGenerator
 
             List<Int16> OutLeftChannel = LeftChannel;
             List<Int16> OutRightChannel = RightChannel;
-            // Same mono-to-stereo header rewrite as in the merger. For mono input, the right
-            // channel is written as zeros.
+            // Same stereo header rewrite as in the merger, for mono input and for more than two
+            // channels. For mono input, the right channel is written as zeros.
             if (WavHeader.channels != 2)
             {
                 WavHeader.channels = 2;
-                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.blockSize);
+                WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.BitsPerSample / 8);
                 WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
-                WavHeader.bytePerSec = WavHeader.channels * WavHeader.bytePerSec;
+                WavHeader.bytePerSec = WavHeader.sampleRate * WavHeader.blockSize;
                 WavHeader.size = 36 + WavHeader.dataSize;
             }
 
@@ -111,14 +116,14 @@ namespace SoundcardSignalGenerator
             }
             // The shared factor is the smaller one, so the louder channel reaches full scale and
             // the other keeps its level relative to it. For example, factors 2.0 and 1.5 both
-            // become 1.5.
+            // become 1.5. A silent or unread channel does not limit the other.
             if (!bNormalizeChannelsIndepently)
             {
-                if (fLeftfactor > fRightfactor)
+                if ((fLeftfactor > fRightfactor) & (Max2 > 0))
                 {
                     fLeftfactor = fRightfactor;
                 }
-                else
+                else if (Max1 > 0)
                 {
                     fRightfactor = fLeftfactor;
                 }
@@ -152,8 +157,8 @@ namespace SoundcardSignalGenerator
 							if (index < OutLeftChannel.Count)
 							{
 								// The fraction is truncated toward zero. For example, 100 × 1.9999
-								// becomes 199.
-								UInt16 leftSample = (UInt16)(OutLeftChannel[index] * fLeftfactor);
+								// becomes 199, and -100 × 1.9999 becomes -199.
+								Int16 leftSample = (Int16)(OutLeftChannel[index] * fLeftfactor);
 								br.Write(leftSample);
 							}
 							else
@@ -164,7 +169,7 @@ namespace SoundcardSignalGenerator
 							{
 								if (index < OutRightChannel.Count)
 								{
-									UInt16 rightSample = (UInt16)(OutRightChannel[index] * fRightfactor);
+									Int16 rightSample = (Int16)(OutRightChannel[index] * fRightfactor);
 									br.Write(rightSample);
 								}
 								else

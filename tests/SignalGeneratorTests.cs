@@ -79,6 +79,32 @@ namespace SoundcardSignalGenerator.Tests
         }
 
         [Fact]
+        public void OverlappingPulsesAreSummed_AndAProductStaysIn16Bits()
+        {
+            var generator = new SoundCard();
+            // 10 Hz pulses of 2 ms every 50 ms; the second block's start 10 ms later.
+            generator.Pulse(1, 0, 0.1, 0.5, 10);
+            generator.Pulse(1, 0.01, 0.1, 0.5, 10);
+            // High for the first 5 s: the product is signal 1 at full scale.
+            generator.Square(2, 0, 0.1, 1, 0.1);
+            generator.ChannelLeft = ChannelInput.Signal1;
+            generator.ChannelRight = ChannelInput.Signal1_2_Multiplied;
+            string strFile = Path.Combine(TestEnvironment.NewFolder(), "pulses.wav");
+            generator.SaveAsWaveFile(strFile);
+            short[] aSamples = TestEnvironment.ReadSamples(strFile);
+
+            // 50.1 ms: a pulse of the first block, outside one of the second.
+            Assert.Equal(16383, aSamples[2 * 2210]);
+            // 60.1 ms: a pulse of the second block only; 55 ms: between pulses.
+            Assert.Equal(16383, aSamples[2 * 2651]);
+            Assert.Equal(0, aSamples[2 * 2425]);
+            for (int i = 0; i < aSamples.Length; i += 2)
+            {
+                Assert.Equal(aSamples[i], aSamples[i + 1]);
+            }
+        }
+
+        [Fact]
         public void Timing_KeepsNumbersOnly()
         {
             var signal = new SignalControl();

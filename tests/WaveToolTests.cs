@@ -38,6 +38,12 @@ namespace SoundcardSignalGenerator.Tests
             Assert.Equal(new short[] { 1, 4, -2, 5, 3, 0 }, TestEnvironment.ReadSamples(File("stereo-mono.wav")));
             AssertStereoHeader(File("mono-stereo.wav"), 2);
             Assert.Equal(new short[] { 4, 1, 5, -2 }, TestEnvironment.ReadSamples(File("mono-stereo.wav")));
+
+            // Four channels: the first of each frame is taken, the others are skipped.
+            string strFour = TestEnvironment.WriteWave(File("four.wav"), 4, 1, 2, 3, 4, 5, 6, 7, 8);
+            Assert.True(WaveMerger.DoMerge(strFour, strFour, File("four-four.wav")));
+            AssertStereoHeader(File("four-four.wav"), 2);
+            Assert.Equal(new short[] { 1, 1, 5, 5 }, TestEnvironment.ReadSamples(File("four-four.wav")));
         }
 
         private static void AssertStereoHeader(string strFile, int nFrames)
@@ -64,6 +70,20 @@ namespace SoundcardSignalGenerator.Tests
         }
 
         [Fact]
+        public void Normalize_SharedFactor_IgnoresAMissingChannel_AndTakesFullNegativeScale()
+        {
+            string strMono = TestEnvironment.WriteWave(File("mono.wav"), 1, 1000, -500);
+            string strFull = TestEnvironment.WriteWave(File("full.wav"), 2, -32768, 100, 16384, -50);
+
+            Assert.True(WaveNormalizer.DoNormalize(strMono, false));
+            Assert.True(WaveNormalizer.DoNormalize(strFull, false));
+
+            AssertStereoHeader(strMono, 2);
+            Assert.Equal(new short[] { 32767, 0, -16383, 0 }, TestEnvironment.ReadSamples(strMono));
+            Assert.Equal(new short[] { -32767, 99, 16383, -49 }, TestEnvironment.ReadSamples(strFull));
+        }
+
+        [Fact]
         public void Invert_NegatesOnlyTheChosenChannel()
         {
             string strFile = TestEnvironment.WriteWave(File("invert.wav"), 2, 1000, 200, -300, 400);
@@ -71,6 +91,11 @@ namespace SoundcardSignalGenerator.Tests
             Assert.True(WaveInverter.DoInvert(strFile, true, false));
 
             Assert.Equal(new short[] { -1000, 200, 300, 400 }, TestEnvironment.ReadSamples(strFile));
+
+            string strFour = TestEnvironment.WriteWave(File("invert4.wav"), 4, 1, 2, 3, 4, 5, 6, 7, 8);
+            Assert.True(WaveInverter.DoInvert(strFour, true, false));
+            AssertStereoHeader(strFour, 2);
+            Assert.Equal(new short[] { -1, 2, -5, 6 }, TestEnvironment.ReadSamples(strFour));
         }
 
         [Fact]
@@ -81,6 +106,11 @@ namespace SoundcardSignalGenerator.Tests
             Assert.True(WaveLeftRightSwap.DoSwap(strFile));
 
             Assert.Equal(new short[] { 2, 1, -4, -3 }, TestEnvironment.ReadSamples(strFile));
+
+            string strFour = TestEnvironment.WriteWave(File("swap4.wav"), 4, 1, 2, 3, 4, 5, 6, 7, 8);
+            Assert.True(WaveLeftRightSwap.DoSwap(strFour));
+            AssertStereoHeader(strFour, 2);
+            Assert.Equal(new short[] { 2, 1, 6, 5 }, TestEnvironment.ReadSamples(strFour));
         }
     }
 }
