@@ -25,7 +25,7 @@ namespace SoundcardSignalGenerator
             WavHeader WavHeader = default(WavHeader);
 
             List<Int16> LeftChannel = new List<Int16>(), RightChannel = new List<Int16>();
-            int lenghPerChannel = 0;
+            int lengthPerChannel = 0;
 
             using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Open, FileAccess.Read))
             {
@@ -49,8 +49,8 @@ namespace SoundcardSignalGenerator
                         WavHeader.dataSize = br.ReadUInt32();
                         // Frames per channel. For example, a mono 16-bit file has blockSize 2, so
                         // a dataSize of 20000 gives 10000 frames.
-                        lenghPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
-                        for (int index = 0; index < lenghPerChannel; index++)
+                        lengthPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
+                        for (int index = 0; index < lengthPerChannel; index++)
                         {
                             Int16 sample = (Int16)br.ReadUInt16();
                             LeftChannel.Add(sample);
@@ -75,15 +75,13 @@ namespace SoundcardSignalGenerator
                 }
             }
 
-            List<Int16> OutLeftChannel = LeftChannel;
-            List<Int16> OutRightChannel = RightChannel;
             // Same stereo header rewrite as in the merger, for mono input and for more than two
             // channels. For mono input, the right list is empty and becomes zeros when written.
             if (WavHeader.channels != 2)
             {
                 WavHeader.channels = 2;
                 WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.BitsPerSample / 8);
-                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
+                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lengthPerChannel);
                 WavHeader.bytePerSec = WavHeader.sampleRate * WavHeader.blockSize;
                 WavHeader.size = 36 + WavHeader.dataSize;
             }
@@ -104,59 +102,59 @@ namespace SoundcardSignalGenerator
       
             // FileMode.Create truncates the input file. This is only possible because every sample
             // was already read into the lists and the reader was closed.
-            using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Create, FileAccess.Write))
+            using (FileStream OutFileStream = new FileStream(strFileIn1, FileMode.Create, FileAccess.Write))
             {
                 
-                using (BinaryWriter br = new BinaryWriter(InFileStream))
+                using (BinaryWriter bw = new BinaryWriter(OutFileStream))
                 {
                     try
                     {
-                        br.Write(WavHeader.riffID);
-                        br.Write(WavHeader.size);
-                        br.Write(WavHeader.wavID);
-                        br.Write(WavHeader.fmtID);
-                        br.Write(WavHeader.fmtSize);
-                        br.Write(WavHeader.format);
-                        br.Write(WavHeader.channels);
-                        br.Write(WavHeader.sampleRate);
-                        br.Write(WavHeader.bytePerSec);
-                        br.Write(WavHeader.blockSize);
-                        br.Write(WavHeader.BitsPerSample);
-                        br.Write(WavHeader.dataID);
-                        br.Write(WavHeader.dataSize);
+                        bw.Write(WavHeader.riffID);
+                        bw.Write(WavHeader.size);
+                        bw.Write(WavHeader.wavID);
+                        bw.Write(WavHeader.fmtID);
+                        bw.Write(WavHeader.fmtSize);
+                        bw.Write(WavHeader.format);
+                        bw.Write(WavHeader.channels);
+                        bw.Write(WavHeader.sampleRate);
+                        bw.Write(WavHeader.bytePerSec);
+                        bw.Write(WavHeader.blockSize);
+                        bw.Write(WavHeader.BitsPerSample);
+                        bw.Write(WavHeader.dataID);
+                        bw.Write(WavHeader.dataSize);
 
-                        for (int index = 0; index < lenghPerChannel; index++)
+                        for (int index = 0; index < lengthPerChannel; index++)
                         {
-                            if (index < OutLeftChannel.Count)
+                            if (index < LeftChannel.Count)
                             {
                                 // The product is a double. For example, sample 1000 with factor -1
                                 // gives -1000, which is written as the signed 16-bit value 0xFC18.
-                                Int16 leftSample = (Int16)(OutLeftChannel[index] * fLeftfactor);
-                                br.Write(leftSample);
+                                Int16 leftSample = (Int16)(LeftChannel[index] * fLeftfactor);
+                                bw.Write(leftSample);
                             }
                             else
                             {
                                 // Padding keeps each stereo frame 4 bytes long.
-                                br.Write((Int16)0);
+                                bw.Write((Int16)0);
                             }
                             if (WavHeader.channels > 1)
                             {
-                                if (index < OutRightChannel.Count)
+                                if (index < RightChannel.Count)
                                 {
-                                    Int16 rightSample = (Int16)(OutRightChannel[index] * fRightfactor);
-                                    br.Write(rightSample);
+                                    Int16 rightSample = (Int16)(RightChannel[index] * fRightfactor);
+                                    bw.Write(rightSample);
                                 }
                                 else
                                 {
-                                    br.Write((Int16)0);
+                                    bw.Write((Int16)0);
                                 }
                             }
                         }
                     }
                     finally
                     {
-                        br.Close();
-                        InFileStream.Close();
+                        bw.Close();
+                        OutFileStream.Close();
                     }
                 }
             }

@@ -27,8 +27,8 @@ namespace SoundcardSignalGenerator
 
             // AUDIO FILE 1
             WavHeader wh1 = new WavHeader();
-            List<short> dataSample1 = new List<short>();
-            List<short> dataSample2 = new List<short>();
+            List<short> leftList = new List<short>();
+            List<short> rightList = new List<short>();
             int numSamplesMono = 0;
             // The whole file is read and this stream closed before the same path is reopened with
             // FileMode.Create, which truncates it.
@@ -57,16 +57,16 @@ namespace SoundcardSignalGenerator
                 numSamplesMono = (int)(wh1.dataSize / wh1.blockSize);
                 // The loop count is in frames, not bytes: for example, dataSize 1000 with
                 // blockSize 4 (stereo, 16 bit) gives 250 frames. Each frame puts its first value
-                // in dataSample1 and, for more than one channel, its second value in dataSample2.
+                // in leftList and, for more than one channel, its second value in rightList.
                 for (int i = 0; i < numSamplesMono; i++)
                 {
                     short inBuffer = (short)br.ReadUInt16();
-                    dataSample1.Add(inBuffer);
+                    leftList.Add(inBuffer);
                     //For right list
                     if (wh1.channels > 1)
                     {
                         inBuffer = (short)br.ReadUInt16();
-                        dataSample2.Add(inBuffer);
+                        rightList.Add(inBuffer);
                     }
                     // Skips the channels after the second one, so the next frame is read from its
                     // own start.
@@ -76,10 +76,6 @@ namespace SoundcardSignalGenerator
                     }
                 }
             }
-
-              // These are the same list objects under new names, not copies.
-              List<short> leftList = dataSample1;
-              List<short> rightList = dataSample2;
 
               // Mono input returns false before the write stream is opened, so the file keeps its
               // contents.
@@ -99,7 +95,7 @@ namespace SoundcardSignalGenerator
 
                   //Calculate total 
                   //36 + Sound Data size in bytes
-                  wh1.size = (uint)(36 + wh1.dataSize);
+                  wh1.size = 36 + wh1.dataSize;
               }
 
             // SAVE SIGNAL TO FILE
@@ -131,8 +127,7 @@ namespace SoundcardSignalGenerator
                     {
                         // This is the swap: the first channel slot of each frame receives the
                         // sample that was read from the second channel.
-                        ushort sample1 = (ushort)rightList[i];
-                        bw.Write(sample1);
+                        bw.Write(rightList[i]);
                     }
                     else
                     {
@@ -145,8 +140,7 @@ namespace SoundcardSignalGenerator
                         {
                             // The second channel slot receives the sample that was read from the
                             // first channel, completing the swap.
-                            ushort sample2 = (ushort)leftList[i];
-                            bw.Write(sample2);
+                            bw.Write(leftList[i]);
                         }
                         else
                         {

@@ -31,7 +31,7 @@ namespace SoundcardSignalGenerator
             WavHeader WavHeader = default(WavHeader);
 
             List<Int16> LeftChannel = new List<Int16>(), RightChannel = new List<Int16>();
-            int lenghPerChannel = 0;
+            int lengthPerChannel = 0;
 
             //read in the first Sound
             using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Open, FileAccess.Read))
@@ -60,8 +60,8 @@ namespace SoundcardSignalGenerator
                         // Frames per channel. For example, stereo 16-bit has blockSize 4, so a
                         // dataSize of 40000 gives 10000 frames. A blockSize of 0 throws
                         // DivideByZeroException.
-                        lenghPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
-                        for (int index = 0; index < lenghPerChannel; index++)
+                        lengthPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
+                        for (int index = 0; index < lengthPerChannel; index++)
                         {
                             // The cast keeps the bit pattern, so 0xFFFF becomes -1.
                             LeftChannel.Add((Int16)br.ReadUInt16());
@@ -117,7 +117,7 @@ namespace SoundcardSignalGenerator
 
                         // Reads the second file's frames, at most as many as the first file has.
                         // The header stays the first file's.
-                        for (int index = 0; index < Math.Min(lenghPerChannel, WavHeader2.dataSize / WavHeader2.blockSize); index++)
+                        for (int index = 0; index < Math.Min(lengthPerChannel, WavHeader2.dataSize / WavHeader2.blockSize); index++)
                         {
                             RightChannel.Add((Int16)br.ReadUInt16());
                             if (WavHeader2.channels > 1)
@@ -142,9 +142,6 @@ namespace SoundcardSignalGenerator
                 }
             }
 
-            List<Int16> OutLeftChannel = LeftChannel;
-            List<Int16> OutRightChannel = RightChannel;
-
             // A mono header, or one with more than two channels, is rewritten as stereo. For
             // example, a mono blockSize 2 becomes 4, 10000 frames give a dataSize of 40000, and
             // bytePerSec doubles. A header that already says 2 channels is kept as is.
@@ -152,7 +149,7 @@ namespace SoundcardSignalGenerator
             {
                 WavHeader.channels = 2;
                 WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.BitsPerSample / 8);
-                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
+                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lengthPerChannel);
                 WavHeader.bytePerSec = WavHeader.sampleRate * WavHeader.blockSize;
                 // 36 is the 44-byte header minus the 8 bytes of "RIFF" and the size field itself.
                 // For example, a dataSize of 40000 gives 40036.
@@ -160,56 +157,56 @@ namespace SoundcardSignalGenerator
             }
 
       
-            using (FileStream InFileStream = new FileStream(strFileOut, FileMode.Create, FileAccess.Write))
+            using (FileStream OutFileStream = new FileStream(strFileOut, FileMode.Create, FileAccess.Write))
             {
                 
-                using (BinaryWriter br = new BinaryWriter(InFileStream))
+                using (BinaryWriter bw = new BinaryWriter(OutFileStream))
                 {
                     try
                     {
-                        br.Write(WavHeader.riffID);
-                        br.Write(WavHeader.size);
-                        br.Write(WavHeader.wavID);
-                        br.Write(WavHeader.fmtID);
-                        br.Write(WavHeader.fmtSize);
-                        br.Write(WavHeader.format);
-                        br.Write(WavHeader.channels);
-                        br.Write(WavHeader.sampleRate);
-                        br.Write(WavHeader.bytePerSec);
-                        br.Write(WavHeader.blockSize);
-                        br.Write(WavHeader.BitsPerSample);
-                        br.Write(WavHeader.dataID);
-                        br.Write(WavHeader.dataSize);
-                        // Writes lenghPerChannel frames. Any index past the end of a channel list
+                        bw.Write(WavHeader.riffID);
+                        bw.Write(WavHeader.size);
+                        bw.Write(WavHeader.wavID);
+                        bw.Write(WavHeader.fmtID);
+                        bw.Write(WavHeader.fmtSize);
+                        bw.Write(WavHeader.format);
+                        bw.Write(WavHeader.channels);
+                        bw.Write(WavHeader.sampleRate);
+                        bw.Write(WavHeader.bytePerSec);
+                        bw.Write(WavHeader.blockSize);
+                        bw.Write(WavHeader.BitsPerSample);
+                        bw.Write(WavHeader.dataID);
+                        bw.Write(WavHeader.dataSize);
+                        // Writes lengthPerChannel frames. Any index past the end of a channel list
                         // is filled with a 16-bit zero, so every frame is still 4 bytes.
-                        for (int index = 0; index < lenghPerChannel; index++)
+                        for (int index = 0; index < lengthPerChannel; index++)
                         {
-                            if (index < OutLeftChannel.Count)
+                            if (index < LeftChannel.Count)
                             {
                                 //first sound
-                                { var withBlock = br; withBlock.Write((UInt16)OutLeftChannel[index]); }
+                                bw.Write(LeftChannel[index]);
                             }
                             else
                             {
-                                br.Write((Int16)0);
+                                bw.Write((Int16)0);
                             }
                             if (WavHeader.channels > 1)
                             {
-                                if (index < OutRightChannel.Count)
+                                if (index < RightChannel.Count)
                                 {
-                                    { var withBlock = br; withBlock.Write((UInt16)OutRightChannel[index]); }
+                                    bw.Write(RightChannel[index]);
                                 }
                                 else
                                 {
-                                    br.Write((Int16)0);
+                                    bw.Write((Int16)0);
                                 }
                             }
                         }
                     }
                     finally
                     {
-                        br.Close();
-                        InFileStream.Close();
+                        bw.Close();
+                        OutFileStream.Close();
                     }
                 }
             }

@@ -12,10 +12,10 @@ namespace SoundcardSignalGenerator
 	public class WaveNormalizer
     {
 		/// <summary>
-		/// When bNormalizeChannelsIndepently is true, each channel gets its own factor. Otherwise
+		/// When bNormalizeChannelsIndependently is true, each channel gets its own factor. Otherwise
 		/// both channels share the smaller factor.
 		/// </summary>
-		public static bool DoNormalize(string strFileIn1, bool bNormalizeChannelsIndepently)
+		public static bool DoNormalize(string strFileIn1, bool bNormalizeChannelsIndependently)
         {
             if (!File.Exists(strFileIn1))
             {
@@ -30,7 +30,7 @@ namespace SoundcardSignalGenerator
             // check further down then leaves its factor at 1.
             int Max1 = Int16.MinValue;
             int Max2 = Int16.MinValue;
-            int lenghPerChannel = 0;
+            int lengthPerChannel = 0;
             using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Open, FileAccess.Read))
             {
                
@@ -51,33 +51,30 @@ namespace SoundcardSignalGenerator
                         WavHeader.BitsPerSample = br.ReadUInt16();
                         WavHeader.dataID = br.ReadBytes(4);
                         WavHeader.dataSize = br.ReadUInt32();
-                        lenghPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
-                        for (int index = 0; index < lenghPerChannel; index++)
+                        lengthPerChannel = (int)(WavHeader.dataSize / WavHeader.blockSize);
+                        for (int index = 0; index < lengthPerChannel; index++)
                         {
+                            Int16 sample = (Int16)br.ReadUInt16();
+                            // The peak is taken as an int, so a sample of -32768 gives 32768.
+                            if (Math.Abs((int)sample) > Max1)
                             {
-                                var withBlock = br;
-                                Int16 sample = (Int16)withBlock.ReadUInt16();
-                                // The peak is taken as an int, so a sample of -32768 gives 32768.
-                                if (Math.Abs((int)sample) > Max1)
+                                Max1 = Math.Abs((int)sample);
+                            }
+                            LeftChannel.Add(sample);
+                            if (WavHeader.channels > 1)
+                            {
+                                sample = (Int16)br.ReadUInt16();
+                                if (Math.Abs((int)sample) > Max2)
                                 {
-                                    Max1 = Math.Abs((int)sample);
+                                    Max2 = Math.Abs((int)sample);
                                 }
-                                LeftChannel.Add(sample);
-                                if (WavHeader.channels > 1)
-                                {
-                                    sample = (Int16)withBlock.ReadUInt16();
-                                    if (Math.Abs((int)sample) > Max2)
-                                    {
-                                        Max2 = Math.Abs((int)sample);
-                                    }
-                                    RightChannel.Add(sample);
-                                }
-                                // Skips the channels after the second one, so the next frame is
-                                // read from its own start.
-                                for (int nChannel = 2; nChannel < WavHeader.channels; nChannel++)
-                                {
-                                    br.ReadUInt16();
-                                }
+                                RightChannel.Add(sample);
+                            }
+                            // Skips the channels after the second one, so the next frame is
+                            // read from its own start.
+                            for (int nChannel = 2; nChannel < WavHeader.channels; nChannel++)
+                            {
+                                br.ReadUInt16();
                             }
                         }
                     }
@@ -89,15 +86,13 @@ namespace SoundcardSignalGenerator
                 }
             }
 
-            List<Int16> OutLeftChannel = LeftChannel;
-            List<Int16> OutRightChannel = RightChannel;
             // Same stereo header rewrite as in the merger, for mono input and for more than two
             // channels. For mono input, the right channel is written as zeros.
             if (WavHeader.channels != 2)
             {
                 WavHeader.channels = 2;
                 WavHeader.blockSize = (UInt16)(WavHeader.channels * WavHeader.BitsPerSample / 8);
-                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lenghPerChannel);
+                WavHeader.dataSize = (UInt32)(WavHeader.blockSize * lengthPerChannel);
                 WavHeader.bytePerSec = WavHeader.sampleRate * WavHeader.blockSize;
                 WavHeader.size = 36 + WavHeader.dataSize;
             }
@@ -117,7 +112,7 @@ namespace SoundcardSignalGenerator
             // The shared factor is the smaller one, so the louder channel reaches full scale and
             // the other keeps its level relative to it. For example, factors 2.0 and 1.5 both
             // become 1.5. A silent or unread channel does not limit the other.
-            if (!bNormalizeChannelsIndepently)
+            if (!bNormalizeChannelsIndependently)
             {
                 if ((fLeftfactor > fRightfactor) & (Max2 > 0))
                 {
@@ -132,57 +127,57 @@ namespace SoundcardSignalGenerator
       
 			// Overwrites the input file. This is only possible because all samples are held in
 			// memory and the reader is already closed.
-			using (FileStream InFileStream = new FileStream(strFileIn1, FileMode.Create, FileAccess.Write))
+			using (FileStream OutFileStream = new FileStream(strFileIn1, FileMode.Create, FileAccess.Write))
 			{
 				
-				using (BinaryWriter br = new BinaryWriter(InFileStream))
+				using (BinaryWriter bw = new BinaryWriter(OutFileStream))
 				{
 					try
 					{
-						br.Write(WavHeader.riffID);
-						br.Write(WavHeader.size);
-						br.Write(WavHeader.wavID);
-						br.Write(WavHeader.fmtID);
-						br.Write(WavHeader.fmtSize);
-						br.Write(WavHeader.format);
-						br.Write(WavHeader.channels);
-						br.Write(WavHeader.sampleRate);
-						br.Write(WavHeader.bytePerSec);
-						br.Write(WavHeader.blockSize);
-						br.Write(WavHeader.BitsPerSample);
-						br.Write(WavHeader.dataID);
-						br.Write(WavHeader.dataSize);
-						for (int index = 0; index < lenghPerChannel; index++)
+						bw.Write(WavHeader.riffID);
+						bw.Write(WavHeader.size);
+						bw.Write(WavHeader.wavID);
+						bw.Write(WavHeader.fmtID);
+						bw.Write(WavHeader.fmtSize);
+						bw.Write(WavHeader.format);
+						bw.Write(WavHeader.channels);
+						bw.Write(WavHeader.sampleRate);
+						bw.Write(WavHeader.bytePerSec);
+						bw.Write(WavHeader.blockSize);
+						bw.Write(WavHeader.BitsPerSample);
+						bw.Write(WavHeader.dataID);
+						bw.Write(WavHeader.dataSize);
+						for (int index = 0; index < lengthPerChannel; index++)
 						{
-							if (index < OutLeftChannel.Count)
+							if (index < LeftChannel.Count)
 							{
 								// The fraction is truncated toward zero. For example, 100 × 1.9999
 								// becomes 199, and -100 × 1.9999 becomes -199.
-								Int16 leftSample = (Int16)(OutLeftChannel[index] * fLeftfactor);
-								br.Write(leftSample);
+								Int16 leftSample = (Int16)(LeftChannel[index] * fLeftfactor);
+								bw.Write(leftSample);
 							}
 							else
 							{
-								br.Write((Int16)0);
+								bw.Write((Int16)0);
 							}
 							if (WavHeader.channels > 1)
 							{
-								if (index < OutRightChannel.Count)
+								if (index < RightChannel.Count)
 								{
-									Int16 rightSample = (Int16)(OutRightChannel[index] * fRightfactor);
-									br.Write(rightSample);
+									Int16 rightSample = (Int16)(RightChannel[index] * fRightfactor);
+									bw.Write(rightSample);
 								}
 								else
 								{
-									br.Write((Int16)0);
+									bw.Write((Int16)0);
 								}
 							}
 						}
 					}
 					finally
 					{
-						br.Close();
-						InFileStream.Close();
+						bw.Close();
+						OutFileStream.Close();
 					}
 				}
 			}
