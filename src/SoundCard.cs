@@ -184,7 +184,7 @@ namespace SoundcardSignalGenerator
             //loop through all samples
             double dTime;
             // Sample i lies at i / rate seconds; at 44100 Hz, sample 44100 is at 1.0 s.
-            double dTimeStep = 1.0 / (double)m_nSamplesPerSecond;
+            double dTimeStep = 1.0 / m_nSamplesPerSecond;
             for (int i = 0; i < nDataSamples; i++)
             {
                 dTime = i * dTimeStep;
@@ -416,7 +416,7 @@ namespace SoundcardSignalGenerator
             double dValue2 = frequency2 * TAU / m_nSamplesPerSecond;
 
             //use bigger value for signed integer value 16 bit
-            double amp = (ushort)(amplitude >> 2);
+            double amp = amplitude >> 2;
             //Writes the two tone sample 
             for (int i = 0; i < Samples; i++)
             {
@@ -485,24 +485,21 @@ namespace SoundcardSignalGenerator
         /// nDataSamples counts frames, each holding one left and one right sample. With 16 bits, 2
         /// s at 44100 Hz gives 88200 frames and 352800 data bytes.
         /// </summary>
-        private void CreateHeader(double msDuration, out long nDataSamples, out WavHeader Header)
+        private void CreateHeader(double dDuration, out long nDataSamples, out WavHeader Header)
         {
             short channels = 2;
             short blockAlign = (short)(channels * ((m_sBitsPerSample + 7) / 8));
             int avgBytes = m_nSamplesPerSecond * blockAlign;
             // The cast truncates; 0.5 s at 44100 Hz gives 22050 frames.
-            nDataSamples = (int)(m_nSamplesPerSecond * msDuration);
-            long lDataSize = nDataSamples * blockAlign;
-            long fileSize = 36 + lDataSize;
+            nDataSamples = (int)(m_nSamplesPerSecond * dDuration);
 
             //Fills the header struct with all the necessary data. The comments
             //to the right show the name and size of the wav header field.
             Header = new WavHeader();   //[Name][Size in bytes]
             Header.riffID = new byte[4] { (byte)'R', (byte)'I', (byte)'F', (byte)'F' };    //[RIFF][4]
-            Header.size = (uint)fileSize;                                         //[36 + length of "data" chunk][4]
             Header.wavID = new byte[4] { (byte)'W', (byte)'A', (byte)'V', (byte)'E' };     //[WAVE][4]
             Header.fmtID = new byte[4] { (byte)'f', (byte)'m', (byte)'t', (byte)' ' };     //[fmt ][4]
-            Header.fmtSize = 16;                                                     //[16][4]
+            Header.fmtSize = m_nFormatChunkSize;                                     //[16][4]
             Header.format = 0x0001;                         //[1][2]
             Header.channels = (ushort)channels;             //[channels][2]
             Header.sampleRate = (uint)m_nSamplesPerSecond; //[sample rate][4]
@@ -511,7 +508,7 @@ namespace SoundcardSignalGenerator
             Header.dataSize = Header.blockSize * (uint)nDataSamples;      //[size for overall data][4]
             // 36 covers "WAVE" (4), the fmt chunk with its header (24) and the data chunk header
             // (8).
-            Header.size = (uint)(36 + Header.dataSize);
+            Header.size = 36 + Header.dataSize;                           //[36 + length of "data" chunk][4]
             Header.BitsPerSample = (ushort)m_sBitsPerSample;                       //[bits per sample][2]
             Header.dataID = new byte[4] { (byte)'d', (byte)'a', (byte)'t', (byte)'a' };    //[data][4]
         }//eof CreateHeader
