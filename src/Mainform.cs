@@ -212,9 +212,7 @@ namespace SoundcardSignalGenerator
             doc.XmlResolver = null;
             // Malformed XML throws here, before any generator setting is changed.
             doc.InnerXml = cXMLConfig;
-            bool bRetVal = signalGenerator1.LoadFromXml(doc);
-
-            return bRetVal;
+            return signalGenerator1.LoadFromXml(doc);
         }
 
         /// <summary>
@@ -372,21 +370,21 @@ namespace SoundcardSignalGenerator
         /// <param name="ChannelCtrl"></param>
         private void ConfigureSignal(int nSignal, SignalControl ChannelCtrl)
         {
-            double nFreq = ChannelCtrl.Frequency;
-            double nPhase = ChannelCtrl.PhaseShift;
-            double nAmplitude = ChannelCtrl.Amplitude;
+            double dFrequency = ChannelCtrl.Frequency;
+            double dPhaseShift = ChannelCtrl.PhaseShift;
+            double dAmplitude = ChannelCtrl.Amplitude;
             // Timing holds milliseconds, divided by 1000 below to get seconds. One value means "on
             // from 0 to that time"; otherwise values are read as (ON, OFF) pairs.
-            double[] nTiming = ChannelCtrl.Timing; // pairs (ON, OFF) times
+            double[] dTiming = ChannelCtrl.Timing; // pairs (ON, OFF) times
 
             double dT1 = 0;
             double dT2 = 10;
 
             // ON at start
-            if ( nTiming.Length == 1 )
+            if ( dTiming.Length == 1 )
             {
                 dT1 = 0;
-                dT2 = nTiming[0] / 1000.0;
+                dT2 = dTiming[0] / 1000.0;
 
                 // Reversed bounds are swapped so the generator always gets start before end.
                 if ( dT2 <= dT1 )
@@ -405,34 +403,34 @@ namespace SoundcardSignalGenerator
 
                 if ( ChannelCtrl.WaveType == WaveType.Square )
                 {
-                    m_Generator.Square(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Square(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 else if ( ChannelCtrl.WaveType == WaveType.Sawtooth)
                 {
-                    m_Generator.Sawtooth(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Sawtooth(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 else if ( ChannelCtrl.WaveType == WaveType.Noise)
                 {
-                    m_Generator.Noise(nSignal, dT1, dT2, nAmplitude);
+                    m_Generator.Noise(nSignal, dT1, dT2, dAmplitude);
                 }
                 else if ( ChannelCtrl.WaveType == WaveType.Pulse)
                 {
-                    m_Generator.Pulse(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Pulse(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 else
                 {
-                    m_Generator.Sine(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Sine(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 return;
             }
 
             // only for pair of values ON/OFF
-            for (int J = 0; J < nTiming.Length / 2; J++)
+            for (int J = 0; J < dTiming.Length / 2; J++)
             {
                 // Each pair becomes its own segment on the same channel, so overlapping pairs are
                 // all added to the generator.
-                dT1 = nTiming[2 * J] / 1000.0;
-                dT2 = nTiming[2 * J + 1] / 1000.0; 
+                dT1 = dTiming[2 * J] / 1000.0;
+                dT2 = dTiming[2 * J + 1] / 1000.0; 
                 // Same normalisation as the single-value case: the earlier time is always the
                 // start, and equal times become a 1 ms segment.
                 if ( dT2 <= dT1 )
@@ -449,23 +447,23 @@ namespace SoundcardSignalGenerator
 
                 if ( ChannelCtrl.WaveType == WaveType.Square )
                 {
-                    m_Generator.Square(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Square(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 else if ( ChannelCtrl.WaveType == WaveType.Sawtooth )
                 {
-                    m_Generator.Sawtooth(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Sawtooth(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 else if ( ChannelCtrl.WaveType == WaveType.Noise)
                 {
-                    m_Generator.Noise(nSignal, dT1, dT2, nAmplitude);
+                    m_Generator.Noise(nSignal, dT1, dT2, dAmplitude);
                 }
                 else if ( ChannelCtrl.WaveType == WaveType.Pulse )
                 {
-                    m_Generator.Pulse(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Pulse(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
                 else
                 {
-                    m_Generator.Sine(nSignal, dT1, dT2, nAmplitude, nFreq, nPhase);
+                    m_Generator.Sine(nSignal, dT1, dT2, dAmplitude, dFrequency, dPhaseShift);
                 }
             }
         }
@@ -545,25 +543,25 @@ namespace SoundcardSignalGenerator
         {
             // Expects a "SignalGenerator" element directly under the given node. Without it
             // nothing is loaded.
-            var SoundcardSignalGenerator = XmlHelper.GetNode(xmlRoot, "SignalGenerator");
-            if (SoundcardSignalGenerator == null)
+            var nodeSignalGenerator = XmlHelper.GetNode(xmlRoot, "SignalGenerator");
+            if (nodeSignalGenerator == null)
             {
                 return false;
             }
 
-            signalGenerator1.LoadFromXml(SoundcardSignalGenerator );
+            signalGenerator1.LoadFromXml(nodeSignalGenerator );
 
             // Load standard wavs
             for ( int i = 0; i < m_WavPlayerControls.Length; i++ )
             {
                 // Element names must match those written by SaveToXml: WavPlayerControl0 to
                 // WavPlayerControl23, 0-based.
-                var xmlWavPlayerControl = XmlHelper.GetNode(SoundcardSignalGenerator, "WavPlayerControl" + i.ToString());
+                var xmlWavPlayerControl = XmlHelper.GetNode(nodeSignalGenerator, "WavPlayerControl" + i.ToString());
                 m_WavPlayerControls[i].LoadFromXml(xmlWavPlayerControl);
             }
 
             // Load Audio Volume Control
-            var xmlAudioVolumeControl = XmlHelper.GetNode(SoundcardSignalGenerator, "AudioVolumeControl");
+            var xmlAudioVolumeControl = XmlHelper.GetNode(nodeSignalGenerator, "AudioVolumeControl");
             // This is checked after the generator and wave players have already been loaded, so a
             // setup without this element is loaded in part and still returns false.
             if (xmlAudioVolumeControl == null)
@@ -582,33 +580,33 @@ namespace SoundcardSignalGenerator
         /// </summary>
         public void SaveToXml(XmlDocument xmlDoc, XmlNode xmlNode)
         {
-            var SoundcardSignalGenerator = XmlHelper.CreateNode(xmlDoc, xmlNode, "SignalGenerator");
-            signalGenerator1.SaveToXml(xmlDoc, SoundcardSignalGenerator);
+            var nodeSignalGenerator = XmlHelper.CreateNode(xmlDoc, xmlNode, "SignalGenerator");
+            signalGenerator1.SaveToXml(xmlDoc, nodeSignalGenerator);
            
             // Save Wav Players
             for ( int i = 0; i < m_WavPlayerControls.Length; i++ )
             {
-                var xmlWavPlayerControl = XmlHelper.CreateNode(xmlDoc, SoundcardSignalGenerator, "WavPlayerControl" + i.ToString());
+                var xmlWavPlayerControl = XmlHelper.CreateNode(xmlDoc, nodeSignalGenerator, "WavPlayerControl" + i.ToString());
                 m_WavPlayerControls[i].SaveToXml(xmlDoc, xmlWavPlayerControl);
             }
 
             // Save Audio Volume Control
-            var xmlAudioVolumeControl = XmlHelper.CreateNode(xmlDoc, SoundcardSignalGenerator, "AudioVolumeControl");
+            var xmlAudioVolumeControl = XmlHelper.CreateNode(xmlDoc, nodeSignalGenerator, "AudioVolumeControl");
             audioVolumeControl1.SaveToXml(xmlDoc, xmlAudioVolumeControl);
 
         }
 
         private void btnSaveAsWaveFile_Click(object sender, EventArgs e)
         {
-            var ofd = new SaveFileDialog();
-            ofd.Title = "Save as wave file";
+            var dlg = new SaveFileDialog();
+            dlg.Title = "Save as wave file";
             // The previously chosen name is offered again, so repeated saves default to the last
             // file.
-            ofd.FileName = m_strWaveFileName;
-            ofd.Filter = "Wav file (*.wav)|*.wav";
-            if (ofd.ShowDialog(this) == DialogResult.OK)
+            dlg.FileName = m_strWaveFileName;
+            dlg.Filter = "Wav file (*.wav)|*.wav";
+            if (dlg.ShowDialog(this) == DialogResult.OK)
             {
-                m_strWaveFileName = ofd.FileName;
+                m_strWaveFileName = dlg.FileName;
 
                 // prepare the generator
                 m_Generator.Clear();
